@@ -3,6 +3,8 @@ using UnityEngine;
 [Serializable]
 public partial class CameraControl : MonoBehaviour
 {
+    public Transform Target;
+    public float Distance;
     public CameraControl() => Distance = -10;
     /// <summary>
     /// Keeps the camera Distance along z from Target.

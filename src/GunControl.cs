@@ -3,6 +3,7 @@ using UnityEngine;
 [Serializable]
 public partial class GunControl : MonoBehaviour
 {
+    public float MaxSpeed;
     public GunControl() => MaxSpeed = 1;
     public virtual void Update()
     {

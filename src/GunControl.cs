@@ -12,7 +12,7 @@ public partial class GunControl : MonoBehaviour
         Vector2 velocity = new Vector2(vx, vy);
         // Diagonal input can reach a length of about 1.41, so only longer vectors are normalized;
         // smaller analog input keeps partial speed.
-        if (!(velocity.magnitude > 1))
+        if (velocity.magnitude <= 1)
             this.GetComponent<Rigidbody2D>().velocity = velocity * MaxSpeed;
         else
             this.GetComponent<Rigidbody2D>().velocity = velocity.normalized * MaxSpeed;

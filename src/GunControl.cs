@@ -20,9 +20,9 @@ public partial class GunControl : MonoBehaviour
     }
     public virtual void ToMouseAngle()
     {
-        Vector3 dir = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        Vector3 mouse = Camera.main.ScreenToWorldPoint(Input.mousePosition);
         Vector2 rbPos = this.GetComponent<Rigidbody2D>().position;
-        Vector2 toMouse = new Vector2(dir.x - rbPos.x, dir.y - rbPos.y);
+        Vector2 toMouse = new Vector2(mouse.x - rbPos.x, mouse.y - rbPos.y);
         float angle = Vector2.Angle(Vector2.right, toMouse);
         // Vector2.Angle returns 0 to 180 degrees, so the sign of y picks the lower half-turn.
         this.GetComponent<Rigidbody2D>().rotation = angle * Mathf.Sign(toMouse.y);
